@@ -1,0 +1,38 @@
+using System;
+
+namespace ConsoleApp1
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            while (true)
+            {
+
+                
+                    Console.WriteLine("Lütfen birinci sayıyı giriniz. Çıkmak q tuşuna basınız");
+                    string birinciSayi = Console.ReadLine();
+                    // Only a lowercase "q" ends the loop. Any other text goes on to number
+                    // conversion.
+                    if(birinciSayi=="q")
+                    {
+                        break;
+                    }
+                   
+                    // The bound is parsed again on every pass. A zero or negative number prints
+                    // nothing, and text that is not an integer makes Convert.ToInt32 throw
+                    // FormatException.
+                    for (int counter = 1; counter <= Convert.ToInt32(birinciSayi); counter++)
+                    {
+                        int sayilarinToplami = 0;
+                        sayilarinToplami += counter;
+                        Console.WriteLine("Girdiğiniz sayıların arasındaki sayıların ortalaması: " + (counter / Convert.ToInt32(birinciSayi)).ToString());
+                        Console.WriteLine("Girdiğiniz sayılar arasındaki sayıların toplamı: " + sayilarinToplami.ToString());
+                        
+                }
+                
+                
+            }
+        }
+    }
+}
