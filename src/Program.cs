@@ -18,15 +18,14 @@ namespace ConsoleApp1
                     {
                         break;
                     }
-                   
+                    int sayilarinToplami = 0;
                     // The bound is parsed again on every pass. A zero or negative number prints
                     // nothing, and text that is not an integer makes Convert.ToInt32 throw
                     // FormatException.
                     for (int counter = 1; counter <= Convert.ToInt32(birinciSayi); counter++)
                     {
-                        int sayilarinToplami = 0;
                         sayilarinToplami += counter;
-                        Console.WriteLine("Girdiğiniz sayıların arasındaki sayıların ortalaması: " + (counter / Convert.ToInt32(birinciSayi)).ToString());
+                        Console.WriteLine("Girdiğiniz sayıların arasındaki sayıların ortalaması: " + (sayilarinToplami / Convert.ToInt32(birinciSayi)).ToString());
                         Console.WriteLine("Girdiğiniz sayılar arasındaki sayıların toplamı: " + sayilarinToplami.ToString());
                         
                 }
