@@ -21,6 +21,7 @@ namespace ConsoleApp1.Tests
         {
             var lines = Run("3\nq\n");
             Assert.Equal(8, lines.Length);
+            Assert.EndsWith((1 / 3.0).ToString(), lines[1]);
             Assert.EndsWith("toplamı: 1", lines[2]);
             Assert.EndsWith("toplamı: 3", lines[4]);
             Assert.EndsWith("ortalaması: 2", lines[5]);
@@ -28,10 +29,10 @@ namespace ConsoleApp1.Tests
         }
 
         [Fact]
-        public void ZeroPrintsNoResult()
+        public void TextZeroAndEndPrintNoResult()
         {
-            var lines = Run("0\nq\n");
-            Assert.Equal(2, lines.Length);
+            var lines = Run("Q\n0\n");
+            Assert.Equal(3, lines.Length);
             Assert.All(lines, line => Assert.StartsWith("Lütfen", line));
         }
     }
